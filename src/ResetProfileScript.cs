@@ -33,9 +33,7 @@ namespace MadLevelManager {
         }
 
         private void Update() {
-            // GetKey is true every frame R is held, so this resets and reloads repeatedly, not
-            // once per press.
-            if (resetOnRKey && Input.GetKey(KeyCode.R)) {
+            if (resetOnRKey && Input.GetKeyDown(KeyCode.R)) {
                 MadLevelProfile.Reset();
                 MadLevel.ReloadCurrent();
             }

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+namespace MadLevelManager {
+    public class MadLevelProfile {
+        public static void Reset() { PlayerPrefs.DeleteAll(); }
+    }
+}

@@ -1,0 +1,5 @@
+namespace MadLevelManager {
+    public class MadiTween {
+        public enum EaseType { easeOutElastic }
+    }
+}
